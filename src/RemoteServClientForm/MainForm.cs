@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using RemoteServClientForm.Model;
 using RemoteServClientForm.ServiceHelper;
@@ -48,6 +49,10 @@ namespace RemoteServClientForm
         private void RunJob(Action<RemoteService2Client> job)
         {
             RemoteService2Client client = null;
+            // Anropen görs utan fönstrets SynchronizationContext: Mono:s WCF postar annars delar av
+            // det synkrona anropet till fönstrets tråd, som väntar på anropet, och det låser sig
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 client = new RemoteService2Client();
@@ -59,6 +64,10 @@ namespace RemoteServClientForm
                 WriteLine("Fel: " + ex.Message);
                 if (client != null)
                     client.Abort();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
 

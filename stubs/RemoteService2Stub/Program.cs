@@ -29,7 +29,7 @@ namespace RemoteService2Stub
     /// <summary>
     /// Lagrar mottagna filer i en katalog och skickar dem tillbaka; program hämtas från underkatalogen exe
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
     public class RemoteService2Stub : IRemoteService2Stub
     {
         private readonly string folder;
