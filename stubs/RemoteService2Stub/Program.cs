@@ -72,7 +72,8 @@ namespace RemoteService2Stub
             string path = Path.Combine(directory, Path.GetFileName(fileName ?? ""));
             if (!File.Exists(path))
                 return new DownloadFileResponse2 { returnCode = 1, returnMsg = string.Format("Filen {0} finns inte på servern", fileName), FileByteStream = new MemoryStream() };
-            return new DownloadFileResponse2 { returnCode = 0, returnMsg = "", hashValue = Hash(path), FileByteStream = File.OpenRead(path) };
+            // Filen läses in i minnet: Mono stänger inte svarets ström, och en öppen fil kan inte skrivas över
+            return new DownloadFileResponse2 { returnCode = 0, returnMsg = "", hashValue = Hash(path), FileByteStream = new MemoryStream(File.ReadAllBytes(path)) };
         }
 
         private static string Hash(string path)
