@@ -142,6 +142,9 @@ namespace RemoteServClientForm.ServiceHelper
             foreach (string filename in proccessedfiles)
             {
                 //Flytta till målkatalog
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(targetDirectory, filename)));
+                if (Directory.Exists(Path.Combine(zipFilePath, filename)))
+                    continue; //Katalogpost, inget att flytta
                 File.Copy(Path.Combine(zipFilePath, filename), Path.Combine(targetDirectory, filename), true);
                 File.Delete(Path.Combine(zipFilePath, filename));
             }
