@@ -131,7 +131,7 @@ namespace RemoteServClientForm.ServiceHelper
                     proccessedfiles.Add(e.FileName);
                     // anFiler is added to, not reset, so the caller's count builds up across
                     // calls.
-                    anFiler = (anFiler + 1);
+                    anFiler++;
                 }
             }
 
